@@ -1,0 +1,4 @@
+public abstract class DatabaseEntry
+{
+    public abstract string id { get; }
+}

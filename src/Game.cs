@@ -1,0 +1,4 @@
+public static class Game
+{
+    public static readonly GameStream gameStream = new GameStream();
+}

@@ -1,0 +1,4 @@
+public static class GameObjectLayer
+{
+    public const string GameTrigger = "GameTrigger";
+}

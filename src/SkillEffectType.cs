@@ -1,0 +1,1 @@
+public enum SkillEffectType { DAMAGE, HEAL, DOT, TRAP, KNOCKBACK, STAT_MODIFIER, ASTROPAW }

@@ -1,0 +1,1 @@
+public enum SkillTargetType { SELF, ENEMY, ALLY }

@@ -1,0 +1,7 @@
+public class WorldMapTriggerEvent
+{
+    public enum EventType { ENTER, EXIT }
+
+    public EventType type;
+    public GameTrigger trigger;
+}
