@@ -34,7 +34,7 @@ public class LocalizedString : IXmlSerializable {
     public void ReadXml(XmlReader reader) {
         // Null when the element has no id attribute.
         _id = reader.GetAttribute("id");
-        _value = reader.ReadString();
+        _value = reader.ReadElementContentAsString();
     }
 
     public void WriteXml(XmlWriter writer) {
