@@ -42,7 +42,7 @@ public class StaticSkillData_v2 : DatabaseEntry
   {
     get
     {
-      return this.skillId;
+      return skillId;
     }
   }
 }
